@@ -1,0 +1,738 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
+{
+/// <summary>
+/// Maps one row of TASK_STARTSTOPSERVICE. The row shares its primary key with an OBJECTS row, one
+/// to one.
+/// </summary>
+[Table(Name="dbo.TASK_STARTSTOPSERVICE")]
+public class TASK_STARTSTOPSERVICE : INotifyPropertyChanging, INotifyPropertyChanged
+{
+/// <summary>
+/// One shared instance with an empty property name is used for every PropertyChanging notification.
+/// Listeners can therefore not tell which property is about to change, only that the record is
+/// about to change.
+/// </summary>
+private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+private System.Guid _UniqueID;
+private string _ComputerName;
+private int _ServiceAction;
+private string _ServiceName;
+private string _StartupParameter;
+private int _ActionTimeAllowance;
+private EntityRef<OBJECTS> _OBJECTS;
+public TASK_STARTSTOPSERVICE()
+{
+this._OBJECTS = default(EntityRef<OBJECTS>);
+}
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniqueID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+public System.Guid UniqueID
+{
+get
+{
+return this._UniqueID;
+}
+set
+{
+// The equality check means assigning the same value raises no events and marks nothing as changed.
+if ((this._UniqueID != value))
+{
+// The key is tied to the OBJECTS association. Once that reference is loaded or assigned, the key
+// may only change by assigning OBJECTS, so any direct change is refused.
+if (this._OBJECTS.HasLoadedOrAssignedValue)
+{
+throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+}
+this.SendPropertyChanging();
+this._UniqueID = value;
+this.SendPropertyChanged("UniqueID");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ComputerName", DbType="NVarChar(500)")]
+public string ComputerName
+{
+get
+{
+return this._ComputerName;
+}
+set
+{
+if ((this._ComputerName != value))
+{
+this.SendPropertyChanging();
+this._ComputerName = value;
+this.SendPropertyChanged("ComputerName");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ServiceAction", DbType="Int NOT NULL")]
+public int ServiceAction
+{
+get
+{
+return this._ServiceAction;
+}
+set
+{
+if ((this._ServiceAction != value))
+{
+this.SendPropertyChanging();
+this._ServiceAction = value;
+this.SendPropertyChanged("ServiceAction");
+}
+}
+}
+
+/// <summary>
+/// CanBeNull=false: a null ServiceName is rejected when changes are submitted, not when it is
+/// assigned.
+/// </summary>
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ServiceName", DbType="NVarChar(500) NOT NULL", CanBeNull=false)]
+public string ServiceName
+{
+get
+{
+return this._ServiceName;
+}
+set
+{
+if ((this._ServiceName != value))
+{
+this.SendPropertyChanging();
+this._ServiceName = value;
+this.SendPropertyChanged("ServiceName");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StartupParameter", DbType="NVarChar(500)")]
+public string StartupParameter
+{
+get
+{
+return this._StartupParameter;
+}
+set
+{
+if ((this._StartupParameter != value))
+{
+this.SendPropertyChanging();
+this._StartupParameter = value;
+this.SendPropertyChanged("StartupParameter");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ActionTimeAllowance", DbType="Int NOT NULL")]
+public int ActionTimeAllowance
+{
+get
+{
+return this._ActionTimeAllowance;
+}
+set
+{
+if ((this._ActionTimeAllowance != value))
+{
+this.SendPropertyChanging();
+this._ActionTimeAllowance = value;
+this.SendPropertyChanged("ActionTimeAllowance");
+}
+}
+}
+
+/// <summary>
+/// The back-reference is switched in a fixed order: detach from the old OBJECTS, attach the new
+/// one, then copy its key. Detaching first clears the old OBJECTS' reference to this record, so two
+/// OBJECTS never point at the same record. The check also lets the setter run when the reference
+/// has never been loaded or assigned, even if the value is the same.
+/// </summary>
+[global::System.Data.Linq.Mapping.AssociationAttribute(Name="OBJECTS_TASK_STARTSTOPSERVICE", Storage="_OBJECTS", ThisKey="UniqueID", OtherKey="UniqueID", IsForeignKey=true)]
+public OBJECTS OBJECTS
+{
+get
+{
+return this._OBJECTS.Entity;
+}
+set
+{
+OBJECTS previousValue = this._OBJECTS.Entity;
+if (((previousValue != value) 
+|| (this._OBJECTS.HasLoadedOrAssignedValue == false)))
+{
+this.SendPropertyChanging();
+if ((previousValue != null))
+{
+this._OBJECTS.Entity = null;
+// Sets the other side's reference to null. It runs only after this side's Entity is already null,
+// so if the OBJECTS setter calls back here it finds nothing more to undo.
+previousValue.TASK_STARTSTOPSERVICE = null;
+}
+this._OBJECTS.Entity = value;
+if ((value != null))
+{
+value.TASK_STARTSTOPSERVICE = this;
+// The key always comes from the linked OBJECTS. That is why setting UniqueID directly throws once
+// the reference is loaded or assigned.
+this._UniqueID = value.UniqueID;
+}
+else
+{
+// When the link is removed, the key goes back to Guid.Empty instead of keeping the old object's
+// key.
+this._UniqueID = default(System.Guid);
+}
+this.SendPropertyChanged("OBJECTS");
+}
+}
+}
+
+public event PropertyChangingEventHandler PropertyChanging;
+
+public event PropertyChangedEventHandler PropertyChanged;
+
+/// <summary>
+/// Raised before the field is written, so a change tracker can record the original values.
+/// </summary>
+protected virtual void SendPropertyChanging()
+{
+if ((this.PropertyChanging != null))
+{
+this.PropertyChanging(this, emptyChangingEventArgs);
+}
+}
+
+protected virtual void SendPropertyChanged(String propertyName)
+{
+if ((this.PropertyChanged != null))
+{
+this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+}
+}
+}
+
+/// <summary>
+/// Maps one row of TASK_SYSLOG, tied one to one to an OBJECTS row by UniqueID.
+/// </summary>
+[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TASK_SYSLOG")]
+public class TASK_SYSLOG : INotifyPropertyChanging, INotifyPropertyChanged
+{
+private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+private System.Guid _UniqueID;
+private string _Computer;
+private string _Message;
+private int _Priority;
+private int _Facility;
+private EntityRef<OBJECTS> _OBJECTS;
+public TASK_SYSLOG()
+{
+this._OBJECTS = default(EntityRef<OBJECTS>);
+}
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniqueID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+public System.Guid UniqueID
+{
+get
+{
+return this._UniqueID;
+}
+set
+{
+if ((this._UniqueID != value))
+{
+// Same rule as the other tasks: once the OBJECTS reference is loaded or assigned, change the key
+// only by assigning OBJECTS.
+if (this._OBJECTS.HasLoadedOrAssignedValue)
+{
+throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+}
+this.SendPropertyChanging();
+this._UniqueID = value;
+this.SendPropertyChanged("UniqueID");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Computer", DbType="NVarChar(500) NOT NULL", CanBeNull=false)]
+public string Computer
+{
+get
+{
+return this._Computer;
+}
+set
+{
+if ((this._Computer != value))
+{
+this.SendPropertyChanging();
+this._Computer = value;
+this.SendPropertyChanged("Computer");
+}
+}
+}
+
+/// <summary>
+/// UpdateCheck.Never leaves Message out of optimistic concurrency checks, so a concurrent change to
+/// it alone does not cause a conflict on update.
+/// </summary>
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Message", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+public string Message
+{
+get
+{
+return this._Message;
+}
+set
+{
+if ((this._Message != value))
+{
+this.SendPropertyChanging();
+this._Message = value;
+this.SendPropertyChanged("Message");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Priority", DbType="Int NOT NULL")]
+public int Priority
+{
+get
+{
+return this._Priority;
+}
+set
+{
+if ((this._Priority != value))
+{
+this.SendPropertyChanging();
+this._Priority = value;
+this.SendPropertyChanged("Priority");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Facility", DbType="Int NOT NULL")]
+public int Facility
+{
+get
+{
+return this._Facility;
+}
+set
+{
+if ((this._Facility != value))
+{
+this.SendPropertyChanging();
+this._Facility = value;
+this.SendPropertyChanged("Facility");
+}
+}
+}
+
+/// <summary>
+/// Same detach, attach, then copy-key order as the other task classes. It keeps OBJECTS.TASK_SYSLOG
+/// and UniqueID consistent with each other.
+/// </summary>
+[global::System.Data.Linq.Mapping.AssociationAttribute(Name="OBJECTS_TASK_SYSLOG", Storage="_OBJECTS", ThisKey="UniqueID", OtherKey="UniqueID", IsForeignKey=true)]
+public OBJECTS OBJECTS
+{
+get
+{
+return this._OBJECTS.Entity;
+}
+set
+{
+OBJECTS previousValue = this._OBJECTS.Entity;
+if (((previousValue != value) 
+|| (this._OBJECTS.HasLoadedOrAssignedValue == false)))
+{
+this.SendPropertyChanging();
+if ((previousValue != null))
+{
+this._OBJECTS.Entity = null;
+previousValue.TASK_SYSLOG = null;
+}
+this._OBJECTS.Entity = value;
+if ((value != null))
+{
+value.TASK_SYSLOG = this;
+this._UniqueID = value.UniqueID;
+}
+else
+{
+this._UniqueID = default(System.Guid);
+}
+this.SendPropertyChanged("OBJECTS");
+}
+}
+}
+
+public event PropertyChangingEventHandler PropertyChanging;
+
+public event PropertyChangedEventHandler PropertyChanged;
+
+protected virtual void SendPropertyChanging()
+{
+if ((this.PropertyChanging != null))
+{
+this.PropertyChanging(this, emptyChangingEventArgs);
+}
+}
+
+protected virtual void SendPropertyChanged(String propertyName)
+{
+if ((this.PropertyChanged != null))
+{
+this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+}
+}
+}
+
+/// <summary>
+/// Maps one row of TASK_SYSTEMRESTART. WaitTime and ForceCloseApplications are nullable, so null
+/// stands for "not set" and is kept apart from 0.
+/// </summary>
+[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TASK_SYSTEMRESTART")]
+public class TASK_SYSTEMRESTART : INotifyPropertyChanging, INotifyPropertyChanged
+{
+private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+private System.Guid _UniqueID;
+private string _Computer;
+private string _Message;
+private System.Nullable<int> _WaitTime;
+private System.Nullable<int> _ForceCloseApplications;
+private EntityRef<OBJECTS> _OBJECTS;
+public TASK_SYSTEMRESTART()
+{
+this._OBJECTS = default(EntityRef<OBJECTS>);
+}
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniqueID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+public System.Guid UniqueID
+{
+get
+{
+return this._UniqueID;
+}
+set
+{
+if ((this._UniqueID != value))
+{
+// Direct key changes are refused once the OBJECTS reference is loaded or assigned.
+if (this._OBJECTS.HasLoadedOrAssignedValue)
+{
+throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+}
+this.SendPropertyChanging();
+this._UniqueID = value;
+this.SendPropertyChanged("UniqueID");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Computer", DbType="NVarChar(2000)")]
+public string Computer
+{
+get
+{
+return this._Computer;
+}
+set
+{
+if ((this._Computer != value))
+{
+this.SendPropertyChanging();
+this._Computer = value;
+this.SendPropertyChanged("Computer");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Message", DbType="NVarChar(2000)")]
+public string Message
+{
+get
+{
+return this._Message;
+}
+set
+{
+if ((this._Message != value))
+{
+this.SendPropertyChanging();
+this._Message = value;
+this.SendPropertyChanged("Message");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WaitTime", DbType="Int")]
+public System.Nullable<int> WaitTime
+{
+get
+{
+return this._WaitTime;
+}
+set
+{
+// Comparing two Nullable<int> values treats null and null as equal, and null and 0 as different.
+// So changing null to 0 raises events.
+if ((this._WaitTime != value))
+{
+this.SendPropertyChanging();
+this._WaitTime = value;
+this.SendPropertyChanged("WaitTime");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ForceCloseApplications", DbType="Int")]
+public System.Nullable<int> ForceCloseApplications
+{
+get
+{
+return this._ForceCloseApplications;
+}
+set
+{
+if ((this._ForceCloseApplications != value))
+{
+this.SendPropertyChanging();
+this._ForceCloseApplications = value;
+this.SendPropertyChanged("ForceCloseApplications");
+}
+}
+}
+
+/// <summary>
+/// Detach, attach, then copy-key order. Setting null resets UniqueID to Guid.Empty.
+/// </summary>
+[global::System.Data.Linq.Mapping.AssociationAttribute(Name="OBJECTS_TASK_SYSTEMRESTART", Storage="_OBJECTS", ThisKey="UniqueID", OtherKey="UniqueID", IsForeignKey=true)]
+public OBJECTS OBJECTS
+{
+get
+{
+return this._OBJECTS.Entity;
+}
+set
+{
+OBJECTS previousValue = this._OBJECTS.Entity;
+if (((previousValue != value) 
+|| (this._OBJECTS.HasLoadedOrAssignedValue == false)))
+{
+this.SendPropertyChanging();
+if ((previousValue != null))
+{
+this._OBJECTS.Entity = null;
+previousValue.TASK_SYSTEMRESTART = null;
+}
+this._OBJECTS.Entity = value;
+if ((value != null))
+{
+value.TASK_SYSTEMRESTART = this;
+this._UniqueID = value.UniqueID;
+}
+else
+{
+this._UniqueID = default(System.Guid);
+}
+this.SendPropertyChanged("OBJECTS");
+}
+}
+}
+
+public event PropertyChangingEventHandler PropertyChanging;
+
+public event PropertyChangedEventHandler PropertyChanged;
+
+protected virtual void SendPropertyChanging()
+{
+if ((this.PropertyChanging != null))
+{
+this.PropertyChanging(this, emptyChangingEventArgs);
+}
+}
+
+protected virtual void SendPropertyChanged(String propertyName)
+{
+if ((this.PropertyChanged != null))
+{
+this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+}
+}
+}
+
+/// <summary>
+/// Maps one row of TASK_TELEPHONYDIAL. All dial settings apart from the key are optional columns.
+/// </summary>
+[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TASK_TELEPHONYDIAL")]
+public class TASK_TELEPHONYDIAL : INotifyPropertyChanging, INotifyPropertyChanged
+{
+private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+private System.Guid _UniqueID;
+private string _DialNumber;
+private System.Nullable<int> _NumberTries;
+private System.Nullable<int> _PauseBetweenTries;
+private System.Nullable<int> _MaxAttempts;
+private EntityRef<OBJECTS> _OBJECTS;
+public TASK_TELEPHONYDIAL()
+{
+this._OBJECTS = default(EntityRef<OBJECTS>);
+}
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniqueID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+public System.Guid UniqueID
+{
+get
+{
+return this._UniqueID;
+}
+set
+{
+if ((this._UniqueID != value))
+{
+// Direct key changes are refused once the OBJECTS reference is loaded or assigned.
+if (this._OBJECTS.HasLoadedOrAssignedValue)
+{
+throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+}
+this.SendPropertyChanging();
+this._UniqueID = value;
+this.SendPropertyChanged("UniqueID");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DialNumber", DbType="NVarChar(100)")]
+public string DialNumber
+{
+get
+{
+return this._DialNumber;
+}
+set
+{
+if ((this._DialNumber != value))
+{
+this.SendPropertyChanging();
+this._DialNumber = value;
+this.SendPropertyChanged("DialNumber");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NumberTries", DbType="Int")]
+public System.Nullable<int> NumberTries
+{
+get
+{
+return this._NumberTries;
+}
+set
+{
+if ((this._NumberTries != value))
+{
+this.SendPropertyChanging();
+this._NumberTries = value;
+this.SendPropertyChanged("NumberTries");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PauseBetweenTries", DbType="Int")]
+public System.Nullable<int> PauseBetweenTries
+{
+get
+{
+return this._PauseBetweenTries;
+}
+set
+{
+if ((this._PauseBetweenTries != value))
+{
+this.SendPropertyChanging();
+this._PauseBetweenTries = value;
+this.SendPropertyChanged("PauseBetweenTries");
+}
+}
+}
+
+[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaxAttempts", DbType="Int")]
+public System.Nullable<int> MaxAttempts
+{
+get
+{
+return this._MaxAttempts;
+}
+set
+{
+if ((this._MaxAttempts != value))
+{
+this.SendPropertyChanging();
+this._MaxAttempts = value;
+this.SendPropertyChanged("MaxAttempts");
+}
+}
+}
+
+/// <summary>
+/// Detach, attach, then copy-key order keeps both sides of the one-to-one link in step.
+/// </summary>
+[global::System.Data.Linq.Mapping.AssociationAttribute(Name="OBJECTS_TASK_TELEPHONYDIAL", Storage="_OBJECTS", ThisKey="UniqueID", OtherKey="UniqueID", IsForeignKey=true)]
+public OBJECTS OBJECTS
+{
+get
+{
+return this._OBJECTS.Entity;
+}
+set
+{
+OBJECTS previousValue = this._OBJECTS.Entity;
+if (((previousValue != value) 
+|| (this._OBJECTS.HasLoadedOrAssignedValue == false)))
+{
+this.SendPropertyChanging();
+if ((previousValue != null))
+{
+this._OBJECTS.Entity = null;
+previousValue.TASK_TELEPHONYDIAL = null;
+}
+this._OBJECTS.Entity = value;
+if ((value != null))
+{
+value.TASK_TELEPHONYDIAL = this;
+this._UniqueID = value.UniqueID;
+}
+else
+{
+this._UniqueID = default(System.Guid);
+}
+this.SendPropertyChanged("OBJECTS");
+}
+}
+}
+
+public event PropertyChangingEventHandler PropertyChanging;
+
+public event PropertyChangedEventHandler PropertyChanged;
+
+protected virtual void SendPropertyChanging()
+{
+if ((this.PropertyChanging != null))
+{
+this.PropertyChanging(this, emptyChangingEventArgs);
+}
+}
+
+protected virtual void SendPropertyChanged(String propertyName)
+{
+if ((this.PropertyChanged != null))
+{
+this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+}
+}
+}
+}

@@ -9,7 +9,6 @@ namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
 	using System.ComponentModel;
 	using System;
 
-	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.OBJECTS")]
 	public partial class OBJECTS : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		

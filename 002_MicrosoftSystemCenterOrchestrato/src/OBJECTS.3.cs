@@ -9,7 +9,6 @@ namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
 	using System.ComponentModel;
 	using System;
 
-	[Table(Name = "dbo.OBJECTS")]
 	public partial class OBJECTS : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>

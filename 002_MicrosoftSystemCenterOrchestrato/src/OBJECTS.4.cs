@@ -7,7 +7,6 @@ namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 
-	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.OBJECTS")]
 	public partial class OBJECTS : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>

@@ -1,0 +1,10 @@
+#pragma warning disable 1591
+
+namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.POLICYRETURNDATA")]
+	public partial class POLICYRETURNDATA
+	{
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,10 @@
+#pragma warning disable 1591
+
+namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.POLICY_REQUEST_ACTION_SERVERS")]
+	public partial class POLICY_REQUEST_ACTION_SERVERS
+	{
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,111 @@
+#pragma warning disable 1591
+
+namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.ComponentModel;
+	using System;
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.SCCM2012_DEPLOYAPPLICATION")]
+	public partial class SCCM2012_DEPLOYAPPLICATION : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private System.Guid _UniqueID;
+		
+		private EntityRef<OBJECTS> _OBJECTS;
+
+    #region Extensibility Method Definitions
+    partial void OnCreated();
+    partial void OnUniqueIDChanging(System.Guid value);
+    partial void OnUniqueIDChanged();
+    #endregion
+
+		public SCCM2012_DEPLOYAPPLICATION()
+		{
+			this._OBJECTS = default(EntityRef<OBJECTS>);
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniqueID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid UniqueID
+		{
+			get
+			{
+				return this._UniqueID;
+			}
+			set
+			{
+				if ((this._UniqueID != value))
+				{
+					if (this._OBJECTS.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.OnUniqueIDChanging(value);
+					this.SendPropertyChanging();
+					this._UniqueID = value;
+					this.SendPropertyChanged("UniqueID");
+					this.OnUniqueIDChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="OBJECTS_SCCM2012_DEPLOYAPPLICATION", Storage="_OBJECTS", ThisKey="UniqueID", OtherKey="UniqueID", IsForeignKey=true)]
+		public OBJECTS OBJECTS
+		{
+			get
+			{
+				return this._OBJECTS.Entity;
+			}
+			set
+			{
+				OBJECTS previousValue = this._OBJECTS.Entity;
+				if (((previousValue != value) 
+							|| (this._OBJECTS.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._OBJECTS.Entity = null;
+						previousValue.SCCM2012_DEPLOYAPPLICATION = null;
+					}
+					this._OBJECTS.Entity = value;
+					if ((value != null))
+					{
+						value.SCCM2012_DEPLOYAPPLICATION = this;
+						this._UniqueID = value.UniqueID;
+					}
+					else
+					{
+						this._UniqueID = default(System.Guid);
+					}
+					this.SendPropertyChanged("OBJECTS");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
+#pragma warning restore 1591

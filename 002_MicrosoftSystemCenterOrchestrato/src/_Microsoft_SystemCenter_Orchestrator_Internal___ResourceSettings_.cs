@@ -1,0 +1,10 @@
+#pragma warning disable 1591
+
+namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="[Microsoft.SystemCenter.Orchestrator.Internal].[ResourceSettings]")]
+	public partial class _Microsoft_SystemCenter_Orchestrator_Internal___ResourceSettings_
+	{
+	}
+}
+#pragma warning restore 1591

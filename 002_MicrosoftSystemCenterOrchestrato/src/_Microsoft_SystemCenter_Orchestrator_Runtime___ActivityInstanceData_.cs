@@ -1,0 +1,10 @@
+#pragma warning disable 1591
+
+namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="[Microsoft.SystemCenter.Orchestrator.Runtime].[ActivityInstanceData]")]
+	public partial class _Microsoft_SystemCenter_Orchestrator_Runtime___ActivityInstanceData_
+	{
+	}
+}
+#pragma warning restore 1591

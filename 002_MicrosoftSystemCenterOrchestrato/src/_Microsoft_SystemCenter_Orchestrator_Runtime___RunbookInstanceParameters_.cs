@@ -1,0 +1,10 @@
+#pragma warning disable 1591
+
+namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="[Microsoft.SystemCenter.Orchestrator.Runtime].[RunbookInstanceParameters]")]
+	public partial class _Microsoft_SystemCenter_Orchestrator_Runtime___RunbookInstanceParameters_
+	{
+	}
+}
+#pragma warning restore 1591

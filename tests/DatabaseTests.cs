@@ -9,11 +9,12 @@ using Xunit;
 
 namespace Tests
 {
-    public class DatabaseTests : IDisposable
+    /// <summary>A fresh in-memory database on the SQL Server stand-in, with every mapped table.</summary>
+    public abstract class StandInDatabase : IDisposable
     {
-        private readonly SqlServerConnection connection = new SqlServerConnection("Data Source=:memory:");
+        protected readonly SqlServerConnection connection = new SqlServerConnection("Data Source=:memory:");
 
-        public DatabaseTests()
+        protected StandInDatabase()
         {
             SqlServerSchema.CreateTables(new OrchestratorDB(connection));
         }
@@ -22,6 +23,10 @@ namespace Tests
         {
             connection.Dispose();
         }
+    }
+
+    public class DatabaseTests : StandInDatabase
+    {
 
         private static OBJECTS Activity(string name, DateTime created)
         {

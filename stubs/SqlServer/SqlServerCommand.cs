@@ -1,6 +1,7 @@
 // Stand-in for a SQL Server command: it hands the SQL that LINQ to SQL writes for SQL Server to SQLite,
 // rewriting only what SQLite refuses: "[schema].[table]" names (SQLite keeps them as one flat name),
-// TOP (n), SCOPE_IDENTITY() and statements that follow each other without ";".
+// TOP (n), SCOPE_IDENTITY() and statements that follow each other without ";". A call of one of the
+// database's procedures or functions runs its stand-in in StoredProcedures.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,6 +22,12 @@ namespace Stubs.SqlServer
         private static readonly Regex ScopeIdentity = new Regex(@"(CONVERT\(\w+,\s*)?SCOPE_IDENTITY\(\)(?(1)\))");
 
         private static readonly Regex StatementBreak = new Regex(@"(?<=\S)\s*\r?\n\s*\r?\n(?=\s*(SELECT|INSERT|UPDATE|DELETE)\b)");
+
+        private static readonly Regex Exec = new Regex(@"^\s*EXEC @RETURN_VALUE = \[([^\[\]]+)\]\.\[([^\[\]]+)\](.*)$", RegexOptions.Singleline);
+
+        private static readonly Regex ExecArgument = new Regex(@"@(\w+) = (@\w+)");
+
+        private static readonly Regex FunctionCall = new Regex(@"(CONVERT\(\w+,)?\[([^\[\]]+)\]\.\[([^\[\]]+)\]\(([^()]*)\)(?(1)\))");
 
         private readonly SqlServerParameterCollection parameters = new SqlServerParameterCollection();
 
@@ -60,16 +67,27 @@ namespace Stubs.SqlServer
 
         public override int ExecuteNonQuery()
         {
-            return Sqlite().ExecuteNonQuery();
+            DataTable rows;
+            return Procedure(out rows) ?? Sqlite().ExecuteNonQuery();
         }
 
         public override object ExecuteScalar()
         {
+            DataTable rows;
+            if (Procedure(out rows) != null)
+            {
+                return rows != null && rows.Rows.Count > 0 ? rows.Rows[0][0] : null;
+            }
             return Sqlite().ExecuteScalar();
         }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
+            DataTable rows;
+            if (Procedure(out rows) != null)
+            {
+                return (rows ?? new DataTable()).CreateDataReader();
+            }
             return Sqlite().ExecuteReader(behavior);
         }
 
@@ -91,7 +109,9 @@ namespace Stubs.SqlServer
                 inner.Dispose();
             }
             inner = connection.Inner.CreateCommand();
-            inner.CommandText = Rewrite(CommandText, connection.Tables);
+            var results = new List<SqliteParameter>();
+            inner.CommandText = Rewrite(FunctionCall.Replace(CommandText, call => Function(call, results)), connection.Tables);
+            inner.Parameters.AddRange(results.ToArray());
             var transaction = (SqlServerTransaction)Transaction;
             inner.Transaction = transaction == null ? null : transaction.Inner;
             foreach (SqlServerParameter parameter in parameters)
@@ -104,9 +124,94 @@ namespace Stubs.SqlServer
             return inner;
         }
 
+        private StoredProcedures Procedures()
+        {
+            var transaction = (SqlServerTransaction)Transaction;
+            return new StoredProcedures(((SqlServerConnection)Connection).Inner, transaction == null ? null : transaction.Inner);
+        }
+
+        private object ArgumentValue(string name)
+        {
+            if (name == "NULL")
+            {
+                return null;
+            }
+            object value = parameters.Cast<SqlServerParameter>().First(p => p.ParameterName == name).Value;
+            return value == DBNull.Value ? null : value;
+        }
+
+        /// <summary>
+        /// Runs the stand-in of the procedure that "EXEC @RETURN_VALUE = [schema].[name] @Name = @p0, …"
+        /// calls, sets its output parameters and return value (the rows it affected) and returns that;
+        /// null when the command calls no procedure.
+        /// </summary>
+        private int? Procedure(out DataTable rows)
+        {
+            rows = null;
+            Match exec = Exec.Match(CommandText);
+            if (!exec.Success)
+            {
+                return null;
+            }
+            string name = SqlServerSchema.FlatName(exec.Groups[1].Value, exec.Groups[2].Value);
+            if (!StoredProcedures.IsProcedure(name))
+            {
+                throw new SqlServerException("Could not find stored procedure '" + name + "'.");
+            }
+            var call = new ProcedureCall(ExecArgument.Matches(exec.Groups[3].Value).Cast<Match>().ToDictionary(
+                m => m.Groups[1].Value, m => parameters.Cast<SqlServerParameter>().First(p => p.ParameterName == m.Groups[2].Value), StringComparer.OrdinalIgnoreCase));
+            int affected = Procedures().Call(name, call);
+            foreach (SqlServerParameter parameter in parameters)
+            {
+                if (parameter.ParameterName == "@RETURN_VALUE")
+                {
+                    parameter.Value = affected;
+                }
+            }
+            rows = call.Rows;
+            return affected;
+        }
+
+        /// <summary>
+        /// A call of one of the database's functions, with parameters as arguments, replaced by its value
+        /// (a new parameter), or by its rows as a sub-query for a table function.
+        /// </summary>
+        private string Function(Match call, List<SqliteParameter> results)
+        {
+            string name = SqlServerSchema.FlatName(call.Groups[2].Value, call.Groups[3].Value);
+            if (!StoredProcedures.IsFunction(name))
+            {
+                return call.Value;
+            }
+            object value = Procedures().Evaluate(name, call.Groups[4].Value.Split(',').Select(a => ArgumentValue(a.Trim())).ToArray());
+            var rows = value as DataTable;
+            if (rows == null)
+            {
+                return Bind(value, results);
+            }
+            var columns = rows.Columns.Cast<DataColumn>().ToList();
+            if (rows.Rows.Count == 0)
+            {
+                return "(SELECT " + string.Join(", ", columns.Select(c => "NULL AS [" + c.ColumnName + "]")) + " WHERE 0)";
+            }
+            return "(" + string.Join(" UNION ALL ", rows.Rows.Cast<DataRow>().Select(
+                row => "SELECT " + string.Join(", ", columns.Select(c => Bind(row[c], results) + " AS [" + c.ColumnName + "]")))) + ")";
+        }
+
+        private static string Bind(object value, List<SqliteParameter> results)
+        {
+            string name = "@result" + results.Count;
+            results.Add(new SqliteParameter(name, value ?? DBNull.Value));
+            return name;
+        }
+
         internal static string Rewrite(string sql, ISet<string> tables)
         {
-            sql = CompoundName.Replace(sql, m => tables.Contains(m.Groups[1].Value + "." + m.Groups[2].Value) ? "[" + m.Groups[1].Value + "." + m.Groups[2].Value + "]" : m.Value);
+            sql = CompoundName.Replace(sql, m =>
+            {
+                string flat = SqlServerSchema.FlatName(m.Groups[1].Value, m.Groups[2].Value);
+                return tables.Contains(flat) ? "[" + flat + "]" : m.Value;
+            });
             sql = ScopeIdentity.Replace(sql, "last_insert_rowid()");
             sql = StatementBreak.Replace(sql, ";\n");
             for (Match top = LastMatch(Top, sql); top != null; top = LastMatch(Top, sql))

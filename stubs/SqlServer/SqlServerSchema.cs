@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace Stubs.SqlServer
 {
@@ -44,6 +45,11 @@ namespace Stubs.SqlServer
                     bool notNull = dbType.ToUpperInvariant().Contains("NOT NULL");
                     columns.Add("[" + member.MappedName + "] " + type + (notNull ? " NOT NULL" : string.Empty));
                 }
+                string kept;
+                if (StoredProcedures.KeptColumns.TryGetValue(name, out kept))
+                {
+                    columns.Add(kept);
+                }
                 if (!identity && table.RowType.IdentityMembers.Count > 0)
                 {
                     columns.Add("PRIMARY KEY (" + string.Join(", ", table.RowType.IdentityMembers.Select(m => "[" + m.MappedName + "]")) + ")");
@@ -58,12 +64,29 @@ namespace Stubs.SqlServer
                 }
                 connection.Tables.Add(name);
             }
+            StoredProcedures.CreateTables(connection.Inner);
         }
 
-        /// <summary>"dbo.NAME" or "[Schema].[Name]" as the one name that SQLite keeps: "dbo.NAME", "Schema.Name".</summary>
+        /// <summary>
+        /// The one name that SQLite keeps for "dbo.NAME" or "[Schema].[Name]": "dbo.NAME", or, for a
+        /// schema named like a namespace (Company.Family.Product[.Area]), its area and the name
+        /// ("Area.Name"), or the name alone.
+        /// </summary>
         internal static string FlatName(string tableName)
         {
-            return tableName.Replace("[", string.Empty).Replace("]", string.Empty);
+            Match compound = Regex.Match(tableName, @"^\[([^\]]+)\]\.\[([^\]]+)\]$");
+            if (compound.Success)
+            {
+                return FlatName(compound.Groups[1].Value, compound.Groups[2].Value);
+            }
+            int dot = tableName.LastIndexOf('.');
+            return FlatName(tableName.Substring(0, dot), tableName.Substring(dot + 1));
+        }
+
+        internal static string FlatName(string schema, string name)
+        {
+            string[] parts = schema.Split('.');
+            return string.Join(".", parts.Skip(parts.Length >= 3 ? 3 : 0).Concat(new[] { name }));
         }
     }
 }

@@ -112,8 +112,7 @@ namespace Stubs.SqlServer
             var results = new List<SqliteParameter>();
             inner.CommandText = Rewrite(FunctionCall.Replace(CommandText, call => Function(call, results)), connection.Tables);
             inner.Parameters.AddRange(results.ToArray());
-            var transaction = (SqlServerTransaction)Transaction;
-            inner.Transaction = transaction == null ? null : transaction.Inner;
+            inner.Transaction = InnerTransaction;
             foreach (SqlServerParameter parameter in parameters)
             {
                 if (parameter.Direction == ParameterDirection.Input)
@@ -124,10 +123,18 @@ namespace Stubs.SqlServer
             return inner;
         }
 
+        private SqliteTransaction InnerTransaction
+        {
+            get
+            {
+                var transaction = (SqlServerTransaction)Transaction;
+                return transaction == null ? null : transaction.Inner;
+            }
+        }
+
         private StoredProcedures Procedures()
         {
-            var transaction = (SqlServerTransaction)Transaction;
-            return new StoredProcedures(((SqlServerConnection)Connection).Inner, transaction == null ? null : transaction.Inner);
+            return new StoredProcedures(((SqlServerConnection)Connection).Inner, InnerTransaction);
         }
 
         private object ArgumentValue(string name)

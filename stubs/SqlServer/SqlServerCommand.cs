@@ -143,7 +143,7 @@ namespace Stubs.SqlServer
             {
                 return null;
             }
-            object value = parameters.Cast<SqlServerParameter>().First(p => p.ParameterName == name).Value;
+            object value = parameters[name].Value;
             return value == DBNull.Value ? null : value;
         }
 
@@ -166,7 +166,7 @@ namespace Stubs.SqlServer
                 throw new SqlServerException("Could not find stored procedure '" + name + "'.");
             }
             var call = new ProcedureCall(ExecArgument.Matches(exec.Groups[3].Value).Cast<Match>().ToDictionary(
-                m => m.Groups[1].Value, m => parameters.Cast<SqlServerParameter>().First(p => p.ParameterName == m.Groups[2].Value), StringComparer.OrdinalIgnoreCase));
+                m => m.Groups[1].Value, m => (SqlServerParameter)parameters[m.Groups[2].Value], StringComparer.OrdinalIgnoreCase));
             int affected = Procedures().Call(name, call);
             foreach (SqlServerParameter parameter in parameters)
             {

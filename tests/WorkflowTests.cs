@@ -81,6 +81,19 @@ namespace Tests
             var error = Assert.Throws<InvalidOperationException>(() => Run(Values(Path.Combine(Path.GetTempPath(), "no-such-launcher.ps1"), activityId)));
             Assert.Contains("no-such-launcher.ps1", error.Message);
             Assert.Null(ActivityStatusStore.GetStatus(activityId));
+
+            string failingLauncher = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ps1");
+            File.WriteAllText(failingLauncher, "exit 3");
+            try
+            {
+                error = Assert.Throws<InvalidOperationException>(() => Run(Values(failingLauncher, activityId)));
+                Assert.Contains("The launcher exited with code 3", error.Message);
+                Assert.Null(ActivityStatusStore.GetStatus(activityId));
+            }
+            finally
+            {
+                File.Delete(failingLauncher);
+            }
         }
     }
 }

@@ -188,7 +188,7 @@ namespace WorkflowAuthoring
                         activityparameter4,
                         activityparameter7};
             this.startRunbook.PropertyToBind = null;
-            this.startRunbook.ScriptBody = "write-host \"Scorch Launcher Path: $scorchLauncherPath\"\r\nwrite-host \"Webserver URL: $orchestratorSVCUrl\"\r\nwrite-host \"Runbook Path: $runbookPath\"\r\nwrite-host \"ReferenceID: $ReferenceID\"\r\n\r\nif($userName -and $userDomain -and $userPassword) {\r\nWrite-Host \"Passed Username [$Username] Domain [$userDomain] and Password\"\r\nWrite-Host  $scorchLauncherPath -WebServerURL \"$orchestratorSVCUrl\" -RunbookPath \"$runbookPath\" -InputParameters \"ReferenceID|$ReferenceID\" -Username \"$userName\" -Domain \"$userDomain\" -Password \"Password\" -WaitForExit $true\r\n& $scorchLauncherPath -WebServerURL \"$orchestratorSVCUrl\" -RunbookPath \"$runbookPath\" -InputParameters \"ReferenceID|$ReferenceID\" -Username \"$userName\" -Domain \"$userDomain\" -Password \"$userPassword\" -WaitForExit $true\r\n}\r\nelse {\r\nWrite-Host \"Not Passed User Name\"\r\nWrite-Host $scorchLauncherPath -WebServerURL \"$orchestratorSVCUrl\" -RunbookPath \"$runbookPath\" -InputParameters \"ReferenceID|$ReferenceID\" -WaitForExit $true\r\n& $scorchLauncherPath -WebServerURL \"$orchestratorSVCUrl\" -RunbookPath \"$runbookPath\" -InputParameters \"ReferenceID|$ReferenceID\" -WaitForExit $true\r\n}";
+            this.startRunbook.ScriptBody = "write-host \"Scorch Launcher Path: $scorchLauncherPath\"\r\nwrite-host \"Webserver URL: $orchestratorSVCUrl\"\r\nwrite-host \"Runbook Path: $runbookPath\"\r\nwrite-host \"ReferenceID: $ReferenceID\"\r\n\r\nif($userName -and $userDomain -and $userPassword) {\r\nWrite-Host \"Passed Username [$Username] Domain [$userDomain] and Password\"\r\nWrite-Host  $scorchLauncherPath -WebServerURL \"$orchestratorSVCUrl\" -RunbookPath \"$runbookPath\" -InputParameters \"ReferenceID|$ReferenceID\" -Username \"$userName\" -Domain \"$userDomain\" -Password \"Password\" -WaitForExit $true\r\n& $scorchLauncherPath -WebServerURL \"$orchestratorSVCUrl\" -RunbookPath \"$runbookPath\" -InputParameters \"ReferenceID|$ReferenceID\" -Username \"$userName\" -Domain \"$userDomain\" -Password \"$userPassword\" -WaitForExit $true\r\n}\r\nelse {\r\nWrite-Host \"Not Passed User Name\"\r\nWrite-Host $scorchLauncherPath -WebServerURL \"$orchestratorSVCUrl\" -RunbookPath \"$runbookPath\" -InputParameters \"ReferenceID|$ReferenceID\" -WaitForExit $true\r\n& $scorchLauncherPath -WebServerURL \"$orchestratorSVCUrl\" -RunbookPath \"$runbookPath\" -InputParameters \"ReferenceID|$ReferenceID\" -WaitForExit $true\r\n}\r\nif ($LASTEXITCODE) { throw \"The launcher exited with code $LASTEXITCODE\" }";
             this.startRunbook.ScriptName = "initiateRunbook.ps1";
             this.startRunbook.SnapIns = null;
             this.startRunbook.TaskID = "InitiateRunbook.WindowsPowerShellScript.ee9950ef_f53e_4510_87a8_93d5b1aa5c8f";
@@ -214,7 +214,7 @@ namespace WorkflowAuthoring
         /// domain and password are passed only when all three are non-empty. If any one is null or
         /// empty, the runbook starts without explicit credentials. The launcher call uses
         /// WaitForExit, so the script waits for the launcher to finish before the workflow
-        /// continues.
+        /// continues, and a non-zero exit code from the launcher fails the step.
         /// </summary>
         private Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.WindowsPowerShellScript startRunbook;
     }

@@ -137,7 +137,7 @@ namespace WorkflowAuthoring
             this.setActivityStatusToCompleted1.CurrentObject = null;
             this.setActivityStatusToCompleted1.Name = "setActivityStatusToCompleted1";
             this.setActivityStatusToCompleted1.PropertyToBind = null;
-            this.setActivityStatusToCompleted1.SetBinding(Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.SetActivityStatusToCompleted.ActivityIdProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            this.setActivityStatusToCompleted1.SetBinding(Microsoft.ServiceManager.WorkflowAuthoring.ActivityLibrary.SetActivityStatusToCompleted.ActivityIdProperty, activitybind1);
             // 
             // startRunbook
             // 

@@ -716,6 +716,140 @@ namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
 				}
 			}
 		}
+
+		/// <summary>
+		/// A null column and false are different values here, because Nullable&lt;bool&gt;
+		/// comparison treats null as unequal to false. Setting false on a row that holds null
+		/// therefore raises change events and marks the row dirty.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ASW_NotifyOnFail", DbType = "Bit")]
+		public System.Nullable<bool> ASW_NotifyOnFail
+		{
+			// The getter returns the cached field only and never queries the database.
+			get
+			{
+				return this._ASW_NotifyOnFail;
+			}
+			set
+			{
+				// Assigning the current value skips both notifications, so the row is not marked
+				// modified and no UPDATE is issued for it.
+				if ((this._ASW_NotifyOnFail != value))
+				{
+					// The changing event must fire before the field is written. The change tracker
+					// uses it to record the original values it compares against when SubmitChanges
+					// builds the UPDATE. Reversing the order would make the row look unchanged.
+					this.SendPropertyChanging();
+					this._ASW_NotifyOnFail = value;
+					this.SendPropertyChanged("ASW_NotifyOnFail");
+				}
+			}
+		}
+
+		/// <summary>
+		/// Flatten and the Flat* columns below are stored independently. Nothing in this class
+		/// keeps them consistent, for example only one of line break, CSV or custom separator being
+		/// set.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Flatten", DbType = "Bit")]
+		public System.Nullable<bool> Flatten
+		{
+			get
+			{
+				return this._Flatten;
+			}
+			set
+			{
+				if ((this._Flatten != value))
+				{
+					this.SendPropertyChanging();
+					this._Flatten = value;
+					this.SendPropertyChanged("Flatten");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_FlatUseLineBreak", DbType = "Bit")]
+		public System.Nullable<bool> FlatUseLineBreak
+		{
+			get
+			{
+				return this._FlatUseLineBreak;
+			}
+			set
+			{
+				if ((this._FlatUseLineBreak != value))
+				{
+					this.SendPropertyChanging();
+					this._FlatUseLineBreak = value;
+					this.SendPropertyChanged("FlatUseLineBreak");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_FlatUseCSV", DbType = "Bit")]
+		public System.Nullable<bool> FlatUseCSV
+		{
+			get
+			{
+				return this._FlatUseCSV;
+			}
+			set
+			{
+				if ((this._FlatUseCSV != value))
+				{
+					this.SendPropertyChanging();
+					this._FlatUseCSV = value;
+					this.SendPropertyChanged("FlatUseCSV");
+				}
+			}
+		}
+
+		/// <summary>
+		/// This flag is separate from FlatCustomSep. Setting the separator text does not set the
+		/// flag, and clearing the flag leaves the text stored.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_FlatUseCustomSep", DbType = "Bit")]
+		public System.Nullable<bool> FlatUseCustomSep
+		{
+			get
+			{
+				return this._FlatUseCustomSep;
+			}
+			set
+			{
+				if ((this._FlatUseCustomSep != value))
+				{
+					this.SendPropertyChanging();
+					this._FlatUseCustomSep = value;
+					this.SendPropertyChanged("FlatUseCustomSep");
+				}
+			}
+		}
+
+		/// <summary>
+		/// The value is sent as NVarChar(2000), so a separator longer than 2000 characters is
+		/// rejected or truncated by the database at submit time, not at assignment.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_FlatCustomSep", DbType = "NVarChar(2000)")]
+		public string FlatCustomSep
+		{
+			get
+			{
+				return this._FlatCustomSep;
+			}
+			set
+			{
+				// This is an ordinal value comparison of strings. Changing only the letter case
+				// counts as a change, and null differs from the empty string.
+				if ((this._FlatCustomSep != value))
+				{
+					this.SendPropertyChanging();
+					this._FlatCustomSep = value;
+					this.SendPropertyChanged("FlatCustomSep");
+				}
+			}
+		}
 	}
 }
 #pragma warning restore 1591

@@ -1,0 +1,226 @@
+namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
+{
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="[Microsoft.SystemCenter.Orchestrator.Runtime].[Jobs]")]
+    public class _Microsoft_SystemCenter_Orchestrator_Runtime___Jobs_
+    {
+        private System.Guid _Id;
+
+        private System.Guid _RunbookId;
+
+        private string _Parameters;
+
+        private string _RunbookServers;
+
+        private System.Nullable<System.Guid> _RunbookServerId;
+
+        private System.Nullable<System.Guid> _ParentId;
+
+        private bool _ParentIsWaiting;
+
+        private string _Status;
+
+        private string _CreatedBy;
+
+        private System.DateTime _CreationTime;
+
+        private string _LastModifiedBy;
+
+        private System.DateTime _LastModifiedTime;
+
+        public _Microsoft_SystemCenter_Orchestrator_Runtime___Jobs_()
+        {
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="UniqueIdentifier NOT NULL")]
+        public System.Guid Id
+        {
+            get
+            {
+                return this._Id;
+            }
+            set
+            {
+                if ((this._Id != value))
+                {
+                    this._Id = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RunbookId", DbType="UniqueIdentifier NOT NULL")]
+        public System.Guid RunbookId
+        {
+            get
+            {
+                return this._RunbookId;
+            }
+            set
+            {
+                if ((this._RunbookId != value))
+                {
+                    this._RunbookId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Parameters", DbType="NVarChar(MAX)", UpdateCheck=global::System.Data.Linq.Mapping.UpdateCheck.Never)]
+        public string Parameters
+        {
+            get
+            {
+                return this._Parameters;
+            }
+            set
+            {
+                if ((this._Parameters != value))
+                {
+                    this._Parameters = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RunbookServers", DbType="NVarChar(2000)")]
+        public string RunbookServers
+        {
+            get
+            {
+                return this._RunbookServers;
+            }
+            set
+            {
+                if ((this._RunbookServers != value))
+                {
+                    this._RunbookServers = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RunbookServerId", DbType="UniqueIdentifier")]
+        public System.Nullable<System.Guid> RunbookServerId
+        {
+            get
+            {
+                return this._RunbookServerId;
+            }
+            set
+            {
+                if ((this._RunbookServerId != value))
+                {
+                    this._RunbookServerId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentId", DbType="UniqueIdentifier")]
+        public System.Nullable<System.Guid> ParentId
+        {
+            get
+            {
+                return this._ParentId;
+            }
+            set
+            {
+                if ((this._ParentId != value))
+                {
+                    this._ParentId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentIsWaiting", DbType="Bit NOT NULL")]
+        public bool ParentIsWaiting
+        {
+            get
+            {
+                return this._ParentIsWaiting;
+            }
+            set
+            {
+                if ((this._ParentIsWaiting != value))
+                {
+                    this._ParentIsWaiting = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Status", DbType="NVarChar(64) NOT NULL", CanBeNull=false)]
+        public string Status
+        {
+            get
+            {
+                return this._Status;
+            }
+            set
+            {
+                if ((this._Status != value))
+                {
+                    this._Status = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreatedBy", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+        public string CreatedBy
+        {
+            get
+            {
+                return this._CreatedBy;
+            }
+            set
+            {
+                if ((this._CreatedBy != value))
+                {
+                    this._CreatedBy = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreationTime", DbType="DateTime NOT NULL")]
+        public System.DateTime CreationTime
+        {
+            get
+            {
+                return this._CreationTime;
+            }
+            set
+            {
+                if ((this._CreationTime != value))
+                {
+                    this._CreationTime = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastModifiedBy", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+        public string LastModifiedBy
+        {
+            get
+            {
+                return this._LastModifiedBy;
+            }
+            set
+            {
+                if ((this._LastModifiedBy != value))
+                {
+                    this._LastModifiedBy = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastModifiedTime", DbType="DateTime NOT NULL")]
+        public System.DateTime LastModifiedTime
+        {
+            get
+            {
+                return this._LastModifiedTime;
+            }
+            set
+            {
+                if ((this._LastModifiedTime != value))
+                {
+                    this._LastModifiedTime = value;
+                }
+            }
+        }
+    }
+}

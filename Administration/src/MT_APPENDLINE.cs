@@ -106,7 +106,7 @@ namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
 			}
 		}
 		
-		#region Children
+		#region Parent
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="OBJECTS_MT_APPENDLINE", Storage="_OBJECTS", ThisKey="UniqueID", OtherKey="UniqueID", IsForeignKey=true)]
 		public OBJECTS OBJECTS
 		{

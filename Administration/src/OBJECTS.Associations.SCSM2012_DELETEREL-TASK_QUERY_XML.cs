@@ -7,7 +7,7 @@ namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
 
 	public partial class OBJECTS : INotifyPropertyChanging, INotifyPropertyChanged
 	{
-		#region Parents
+		#region Children
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="OBJECTS_SCSM2012_DELETEREL", Storage="_SCSM2012_DELETEREL", ThisKey="UniqueID", OtherKey="UniqueID", IsUnique=true, IsForeignKey=false)]
 		public SCSM2012_DELETEREL SCSM2012_DELETEREL
 		{

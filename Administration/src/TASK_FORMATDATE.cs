@@ -325,7 +325,7 @@ namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
 				}
 			}
 		}
-		#region Private 
+		#region INotifyPropertyChanging/PropertyChanged
 		public event PropertyChangingEventHandler PropertyChanging;
 		
 		public event PropertyChangedEventHandler PropertyChanged;

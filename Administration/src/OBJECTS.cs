@@ -421,18 +421,6 @@ namespace Microsoft.SystemCenter.Orchestrator.Integration.Administration
 		/// have to agree or the change processor sees conflicting foreign-key values.
 		/// </summary>
 		private EntityRef<OBJECTTYPES> _OBJECTTYPES;
-		
-    /// <summary>
-    /// Subscribers to the changing notification are kept here. LINQ to SQL change tracking relies
-    /// on INotifyPropertyChanging to copy the original values before a write, so it has to be
-    /// raised before a field is assigned.
-    /// </summary>
-    private PropertyChangingEventHandler propertyChangingHandler;
-		    
-    /// <summary>
-    /// Subscribers to the changed notification, raised after the field holds its new value.
-    /// </summary>
-    private PropertyChangedEventHandler propertyChangedHandler;
 	}
 }
 #pragma warning restore 1591
